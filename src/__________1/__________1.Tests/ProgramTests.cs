@@ -12,6 +12,10 @@ namespace ConsoleApp4.Tests
         [InlineData("5x-5=10", "x=3")]
         [InlineData("7=2x+3", "x=2")]
         [InlineData("10=5x-5", "x=3")]
+        [InlineData("5x=-10", "x=-2")]
+        [InlineData("-5x-5=10", "x=-3")]
+        [InlineData("10=5x", "x=2")]
+        [InlineData("-10=5x-5", "x=-1")]
         [InlineData("x=", "Error")]
         public void SolvesTypedEquation(string equation, string expected)
         {

@@ -25,7 +25,7 @@ namespace ConsoleApp4
                     }
                     else
                     {
-                        string stringOfConstant = stringWithoutValue.Substring(equation.IndexOf('-') + 1);
+                        string stringOfConstant = stringWithoutValue.LastIndexOf('-') > indexOfx ? stringWithoutValue.Substring(stringWithoutValue.LastIndexOf('-') + 1) : "0";
                         float constant2 = Convert.ToSingle(stringOfConstant);
                         constant = -constant2;
                     }
@@ -47,7 +47,7 @@ namespace ConsoleApp4
                     }
                     else
                     {
-                        string stringOfConstant = equation.Substring(equation.IndexOf('-') + 1);
+                        string stringOfConstant = equation.LastIndexOf('-') > indexOfx ? equation.Substring(equation.LastIndexOf('-') + 1) : "0";
                         float constant2 = Convert.ToSingle(stringOfConstant);
                         constant = -constant2;
                     }
