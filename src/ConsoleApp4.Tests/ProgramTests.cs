@@ -19,7 +19,7 @@ namespace ConsoleApp4.Tests
         [InlineData("x=", "Error")]
         public void SolvesTypedEquation(string equation, string expected)
         {
-            var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "__________1.dll"))
+            var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "ConsoleApp4.dll"))
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
